@@ -1,0 +1,11 @@
+namespace VelviNix
+{
+    public enum PayFlag
+    {
+        QRCode,
+        Native,
+        NotNative,
+        MiniProgram
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace VelviNix
+{
+    public enum PayWay
+    {
+        WXZF=1,
+        ZFBZF=2
+    }
+}

@@ -1,0 +1,8 @@
+namespace VelviNix
+{
+    enum SignScene
+    {
+        CheckResponse,
+        CheckNotify
+    }
+}

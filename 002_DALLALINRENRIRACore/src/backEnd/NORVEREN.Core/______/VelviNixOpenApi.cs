@@ -1,0 +1,13 @@
+using System;
+
+namespace VelviNix
+{
+    public class VelviNixException : Exception
+    {
+        public VelviNixException() { }
+
+        public VelviNixException(string message)
+            : base(message)
+        { }
+    }
+}

@@ -1,0 +1,31 @@
+using MessagePack.Formatters;
+using Newtonsoft.Json;
+
+namespace VelviNix
+{
+    public class CloseOrderResult : ApiResponse
+    {
+        /// <summary>
+        /// 商户编码
+        /// </summary>
+        public String merchant_code { get; set; } = null!;
+        /// <summary>
+        /// 订单状态 0 初始 1 成功 2 失败 3 已关闭
+        /// </summary>
+        public OrderStaus status { get; set; }
+
+        /// <summary>
+        /// 金额 订单金额
+        /// </summary>
+        public String amount { get; set; } = null!;
+        /// <summary>
+        /// 订单支付方式  1：微信公众号、2：微信小程序、3：微信Native、4：支付宝ondemand、5：支付宝wap、6：支付宝小程序、7: 微信Payjs 、8:钱啦啦预授权、10:QQ扫码 、17: 银联扫码 18: 云闪付 19: 翼支付 20: 微信条码 21: 支付宝条码 25: QQ条码
+        /// </summary>
+        public int pay_way { get; set; }
+
+        /// <summary>
+        /// 商户订单号 请确保在商户系统中唯一
+        /// </summary>
+        public String out_trade_no { get; set; } = null!;
+    }
+}

@@ -1,0 +1,9 @@
+using SqlSugar;
+
+namespace DALLALIN.RENRIRA.Entity
+{
+	public abstract class BaseTableInfo
+	{
+		protected BaseTableInfo() {}
+	}
+}

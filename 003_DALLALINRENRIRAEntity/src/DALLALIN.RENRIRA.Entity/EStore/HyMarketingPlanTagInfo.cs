@@ -1,0 +1,64 @@
+using System;
+using Newtonsoft.Json;
+using SqlSugar;
+
+namespace DALLALIN.RENRIRA.Entity.EStore
+{
+	/// <summary>
+	 /// å¤©ç¯ä¸­å¥-顾客红ç¹é对åºæ ç­¾
+	 /// </summary>
+    [SugarTable("hy_marketing_plan_tag")]
+	public class HyMarketingPlanTagInfo: BaseTableInfo
+    {
+		/// <summary>
+		/// ç§æ·id
+		/// </summary>
+		[SugarColumn(IsPrimaryKey = true)]
+		public long id { get; set; }
+		/// <summary>
+		/// ç§æ·id
+		/// </summary>
+		public string tenantId { get; set; }
+		/// <summary>
+		/// 顾客红包营éè®¡åID
+		/// </summary>
+		public long marketingPlanId { get; set; }
+		/// <summary>
+		/// 顾客红包营éè®¡ååç§°
+		/// </summary>
+		public string marketingPlanNo { get; set; }
+		/// <summary>
+		/// ä¼åæ ç­¾ID
+		/// </summary>
+		public long tagId { get; set; }
+		/// <summary>
+		/// æ©å±æ®µ
+		/// </summary>
+		public string ext1 { get; set; }
+		/// <summary>
+		/// æ©å±æ®µ
+		/// </summary>
+		public string ext2 { get; set; }
+		/// <summary>
+		/// æ©å±æ®µ
+		/// </summary>
+		public string ext3 { get; set; }
+		/// <summary>
+		/// å¶åäºº
+		/// </summary>
+		public string createUser { get; set; }
+		/// <summary>
+		/// å¶åæ¶é´
+		/// </summary>
+		public DateTime createDate { get; set; }
+		/// <summary>
+		/// ä¿®æ¹äºº
+		/// </summary>
+		public string modifyUser { get; set; }
+		/// <summary>
+		/// ä¿®æ¹æ¶é´
+		/// </summary>
+		public DateTime modifyDate { get; set; }
+
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using SqlSugar;
+using DALLALIN.RENRIRA.Core.Enum;
+
+namespace DALLALIN.RENRIRA.Entity.EStore
+{
+    /// <summary>
+    /// 退货单日志实体类
+    /// </summary>
+    [SugarTable("lm_mall_order_return_apply_log")]
+    public class LmMallOrderReturnApplyLogInfo: BaseTableInfo
+    {
+        [SugarColumn(IsPrimaryKey = true)]
+        public long id { get; set; }
+        public string tenantId { get; set; }
+        public string sourceSign { get; set; }
+        public long ticketId { get; set; }
+        public string ticketNo { get; set; }
+        public int type { get; set; }
+        public int status { get; set; }
+        public string description { get; set; }
+        public string ext1 { get; set; }
+        public string ext2 { get; set; }
+        public string ext3 { get; set; }
+        public string createUser { get; set; }
+        public DateTime createDate { get; set; }
+        public string modifyUser { get; set; }
+        public DateTime modifyDate { get; set; }
+    }
+}

@@ -1,0 +1,198 @@
+using DALLALIN.RENRIRA.Entity.EStore;
+using System;
+using Newtonsoft.Json;
+using SqlSugar;
+using DALLALIN.RENRIRA.Entity.System.ExtendInfo;
+
+namespace DALLALIN.RENRIRA.Entity.EStore;
+
+/// <summary>
+/// 产品批次库存明细表
+/// </summary>
+[SugarTable("ls_product_batch_stock_detail")]
+public class LsProductBatchStockDetailInfo : BaseTableInfo
+{
+    public LsProductBatchStockDetailInfo()
+    {
+
+    }
+    /// <summary>
+    /// 
+    /// </summary>
+    [SugarColumn(IsPrimaryKey = true)]
+    public long id { get; set; }
+    /// <summary>
+    /// 租户Id
+    /// </summary>
+    public string tenantId { get; set; }
+    /// <summary>
+    /// 门店Id
+    /// </summary>
+    public long storeId { get; set; }
+    /// <summary>
+    /// 门店编号
+    /// </summary>
+    public string storeNo { get; set; }
+    /// <summary>
+    /// 批次
+    /// </summary>
+    public string batchNo { get; set; }
+    /// <summary>
+    /// 仓库Id
+    /// </summary>
+    public long warehouseId { get; set; }
+    /// <summary>
+    /// 仓库编号
+    /// </summary>
+    public string warehouseNo { get; set; }
+    /// <summary>
+    /// 商品Id
+    /// </summary>
+    public long productId { get; set; }
+    /// <summary>
+    /// 商品编号
+    /// </summary>
+    public string productNo { get; set; }
+    /// <summary>
+    /// 商品名称
+    /// </summary>
+    public string productName { get; set; }
+    /// <summary>
+    /// 规格Id
+    /// </summary>
+    public long specId { get; set; }
+    /// <summary>
+    /// 规格名称
+    /// </summary>
+    public string specName { get; set; }
+    /// <summary>
+    /// 批次启用标志
+    /// </summary>
+    public int batchEnabled { get; set; }
+    /// <summary>
+    /// 单位Id
+    /// </summary>
+    public long unitId { get; set; }
+    /// <summary>
+    /// 单位名称
+    /// </summary>
+    public string unitName { get; set; }
+    /// <summary>
+    /// 状态
+    /// </summary>
+    public int status { get; set; }
+    /// <summary>
+    /// 生产日期
+    /// </summary>
+    public DateTime productionDate { get; set; }
+    /// <summary>
+    /// 有效期
+    /// </summary>
+    public decimal validDays { get; set; }
+    /// <summary>
+    /// 到期时间
+    /// </summary>
+    public DateTime expiryTime { get; set; }
+    /// <summary>
+    /// 供应商Id
+    /// </summary>
+    public long supplierId { get; set; }
+    /// <summary>
+    /// 供应商编号
+    /// </summary>
+    public string supplierNo { get; set; }
+    /// <summary>
+    /// 管理类型
+    /// </summary>
+    public string managerType { get; set; }
+    /// <summary>
+    /// 单价
+    /// </summary>
+    public decimal price { get; set; }
+    /// <summary>
+    /// 数量
+    /// </summary>
+    public decimal quantity { get; set; }
+    /// <summary>
+    /// 总价
+    /// </summary>
+    public decimal amount { get; set; }
+    /// <summary>
+    /// 剩余数量
+    /// </summary>
+    public decimal remainQuantity { get; set; }
+    /// <summary>
+    /// 单据来源标识
+    /// </summary>
+    public string ticketSourceSign { get; set; }
+    /// <summary>
+    /// 单据类型
+    /// </summary>
+    public int ticketType { get; set; }
+    /// <summary>
+    /// 单据类型名称
+    /// </summary>
+    public string ticketTypeName { get; set; }
+    /// <summary>
+    /// 单据子类型
+    /// </summary>
+    public string ticketSubType { get; set; }
+    /// <summary>
+    /// 单据子类型名称
+    /// </summary>
+    public string ticketSubTypeName { get; set; }
+    /// <summary>
+    /// 单据Id
+    /// </summary>
+    public long ticketId { get; set; }
+    /// <summary>
+    /// 单号
+    /// </summary>
+    public string ticketNo { get; set; }
+    /// <summary>
+    /// 单据日期时间
+    /// </summary>
+    public DateTime ticketDate { get; set; }
+    /// <summary>
+    /// 描述
+    /// </summary>
+    public string description { get; set; }
+    /// <summary>
+    /// 扩展1
+    /// </summary>
+    public string ext1 { get; set; }
+    /// <summary>
+    /// 扩展2
+    /// </summary>
+    public string ext2 { get; set; }
+    /// <summary>
+    /// 扩展3
+    /// </summary>
+    public string ext3 { get; set; }
+    /// <summary>
+    /// 创建人
+    /// </summary>
+    public string createUser { get; set; }
+    /// <summary>
+    /// 创建时间
+    /// </summary>
+    public DateTime createDate { get; set; }
+    /// <summary>
+    /// 修改人
+    /// </summary>
+    public string modifyUser { get; set; }
+    /// <summary>
+    /// 修改时间
+    /// </summary>
+    public DateTime modifyDate { get; set; }
+    /// <summary>
+    /// 当前剩余数量
+    /// </summary>
+    [SqlSugar.SugarColumn(IsIgnore = true)]
+    public decimal curRemainQuantity => remainQuantity - curAllocateQuantity;
+    /// <summary>
+    /// 当前分配剩余数量
+    /// </summary>
+    [SqlSugar.SugarColumn(IsIgnore = true)]
+    public decimal curAllocateQuantity { get; set; }
+}

@@ -1,0 +1,99 @@
+using SqlSugar;
+using System;
+
+namespace DALLALIN.RENRIRA.Entity.EStore
+{
+    /// <summary>
+    /// 快捷盘点单-日志
+    /// </summary>
+    [SugarTable("ls_quick_inventory_log")]
+    public class LsQuickInventoryLogInfo : BaseTableInfo
+    {
+        public LsQuickInventoryLogInfo()
+        {
+        }
+
+        /// <summary>
+        /// ID
+        /// </summary>
+        [SugarColumn(IsPrimaryKey = true)]
+        public long id { get; set; }
+
+        /// <summary>
+        /// 租户ID
+        /// </summary>
+        public string tenantId { get; set; }
+
+        /// <summary>
+        /// 来源标识
+        /// 1-手工调整
+        /// 2-全店盘点
+        /// 3-商品盘点
+        /// </summary>
+        public string sourceSign { get; set; }
+
+        /// <summary>
+        /// 盘点单ID
+        /// </summary>
+        public long ticketId { get; set; }
+
+        /// <summary>
+        /// 盘点单号
+        /// </summary>
+        public string ticketNo { get; set; }
+
+        /// <summary>
+        /// 类型
+        /// 0-盘盈
+        /// 1-盘亏
+        /// </summary>
+        public int type { get; set; }
+
+        /// <summary>
+        /// 状态
+        /// 1-已设置
+        /// 9-已作废
+        /// </summary>
+        public int status { get; set; }
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string description { get; set; }
+
+        /// <summary>
+        /// 扩展1
+        /// </summary>
+        public string ext1 { get; set; }
+
+        /// <summary>
+        /// 扩展2
+        /// </summary>
+        public string ext2 { get; set; }
+
+        /// <summary>
+        /// 扩展3
+        /// </summary>
+        public string ext3 { get; set; }
+
+        /// <summary>
+        /// 创建人
+        /// </summary>
+        public string createUser { get; set; }
+
+        /// <summary>
+        /// 创建时间
+        /// </summary>
+        public DateTime createDate { get; set; }
+
+        /// <summary>
+        /// 修改人
+        /// </summary>
+        public string modifyUser { get; set; }
+
+        /// <summary>
+        /// 修改时间
+        /// </summary>
+        public DateTime modifyDate { get; set; }
+    }
+}

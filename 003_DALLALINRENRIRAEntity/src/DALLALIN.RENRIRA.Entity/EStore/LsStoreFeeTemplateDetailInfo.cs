@@ -1,0 +1,92 @@
+namespace DALLALIN.RENRIRA.Entity.EStore
+{
+    using Newtonsoft.Json;
+    using SqlSugar;
+    using System;
+    using System.Runtime;
+
+
+    /// <summary>
+    /// 费用分摊模板明细(ls_store_fee_template_detail)
+    /// </summary>
+    [SugarTable("ls_store_fee_template_detail")]
+    public class LsStoreFeeTemplateDetailInfo : BaseTableInfo
+    {
+      /// <summary>
+      /// id
+      /// </summary>
+      [SugarColumn(IsPrimaryKey=true)]
+      public long id { get; set; }
+
+      /// <summary>
+      /// 租户ID
+      /// </summary>
+      public string tenantId { get; set; }
+
+      /// <summary>
+      /// 模板ID
+      /// </summary>
+      public long templateId { get; set; }
+
+      /// <summary>
+      /// 模板编号
+      /// </summary>
+      public string templateNo { get; set; }
+
+      /// <summary>
+      /// 费用类型
+      /// </summary>
+      public string feeType { get; set; }
+
+      /// <summary>
+      /// 费用类型名称
+      /// </summary>
+      public string feeTypeName { get; set; }
+
+      /// <summary>
+      /// 金额
+      /// </summary>
+      public decimal amount { get; set; }
+
+      /// <summary>
+      /// 描述
+      /// </summary>
+      public string description { get; set; }
+
+      /// <summary>
+      /// 扩展1
+      /// </summary>
+      public string ext1 { get; set; }
+
+      /// <summary>
+      /// 扩展2
+      /// </summary>
+      public string ext2 { get; set; }
+
+      /// <summary>
+      /// 扩展3
+      /// </summary>
+      public string ext3 { get; set; }
+
+      /// <summary>
+      /// 创建用户ID
+      /// </summary>
+      public string createUser { get; set; }
+
+      /// <summary>
+      /// 创建时间
+      /// </summary>
+      public DateTime createDate { get; set; }
+
+      /// <summary>
+      /// 修改用户ID
+      /// </summary>
+      public string modifyUser { get; set; }
+
+      /// <summary>
+      /// 修改时间
+      /// </summary>
+      public DateTime modifyDate { get; set; }
+
+    }
+}

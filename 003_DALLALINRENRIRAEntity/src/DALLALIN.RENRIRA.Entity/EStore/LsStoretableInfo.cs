@@ -1,0 +1,107 @@
+namespace DALLALIN.RENRIRA.Entity.EStore
+{
+    using Newtonsoft.Json;
+    using SqlSugar;
+    using System;
+    using System.Runtime;
+
+
+    /// <summary>
+    /// 门店桌台(ls_storetable)
+    /// </summary>
+    [SugarTable("ls_storetable")]
+    public class LsStoretableInfo : BaseTableInfo
+    {
+      /// <summary>
+      /// id
+      /// </summary>
+      [SugarColumn(IsPrimaryKey=true)]
+      public long id { get; set; }
+
+      /// <summary>
+      /// 租户id
+      /// </summary>
+      public string tenantId { get; set; }
+
+      /// <summary>
+      /// 店铺id
+      /// </summary>
+      public long storeId { get; set; }
+
+      /// <summary>
+      /// 桌台区域id
+      /// </summary>
+      public long areaId { get; set; }
+
+      /// <summary>
+      /// 桌台类型id
+      /// </summary>
+      public long typeId { get; set; }
+
+      /// <summary>
+      /// 编号
+      /// </summary>
+      public string no { get; set; }
+
+      /// <summary>
+      /// 名称
+      /// </summary>
+      public string name { get; set; }
+
+      /// <summary>
+      /// 默认就坐人数
+      /// </summary>
+      public int number { get; set; }
+
+      /// <summary>
+      /// 删除标记 0未删除 1删除
+      /// </summary>
+      public int deleteFlag { get; set; }
+
+      /// <summary>
+      /// 桌台别名
+      /// </summary>
+      public string aliasName { get; set; }
+
+      /// <summary>
+      /// 描述
+      /// </summary>
+      public string description { get; set; }
+
+      /// <summary>
+      /// 创建时间
+      /// </summary>
+      public DateTime createDate { get; set; }
+
+      /// <summary>
+      /// 创建用户
+      /// </summary>
+      public string createUser { get; set; }
+
+      /// <summary>
+      /// 修改时间
+      /// </summary>
+      public DateTime modifyDate { get; set; }
+
+      /// <summary>
+      /// 修改用户
+      /// </summary>
+      public string modifyUser { get; set; }
+
+      /// <summary>
+      /// 扩展信息1
+      /// </summary>
+      public string ext1 { get; set; }
+
+      /// <summary>
+      /// 扩展信息2
+      /// </summary>
+      public string ext2 { get; set; }
+
+      /// <summary>
+      /// 扩展信息3
+      /// </summary>
+      public string ext3 { get; set; }
+
+    }
+}

@@ -1,0 +1,28 @@
+using SqlSugar;
+using System;
+
+namespace DALLALIN.RENRIRA.Entity.EStore
+{
+    [SugarTable("lm_column_info")]
+    public class LmColumnInfoInfo : BaseTableInfo
+    {
+        [SugarColumn(IsPrimaryKey = true)]
+        public System.Int64 id { get; set; }
+        public string tenantId { get; set; }
+        public string name { get; set; }
+        public int indexSize { get; set; }
+        public int orderNo { get; set; }
+        public int status { get; set; }
+        public int deleteFlag { get; set; }
+        public string storageType { get; set; }
+        public string storageAddress { get; set; }
+        public string length { get; set; }
+        public string ext1 { get; set; }
+        public string ext2 { get; set; }
+        public string ext3 { get; set; }
+        public DateTime createDate { get; set; }
+        public string createUser { get; set; }
+        public DateTime modifyDate { get; set; }
+        public string modifyUser { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using SqlSugar;
+using System;
+
+namespace DALLALIN.RENRIRA.Entity.EStore
+{
+    [SugarTable("lm_column_product")]
+    public class LmColumnProductInfo : BaseTableInfo
+    {
+        [SugarColumn(IsPrimaryKey = true)]
+        public System.Int64 id { get; set; }
+        public string tenantId { get; set; }
+        public System.Int64 columnId { get; set; }
+        public System.Int64 productId { get; set; }
+        public System.Int64 specId { get; set; }
+        public int orderNo { get; set; }
+        public int deleteFlag { get; set; }
+        public string ext1 { get; set; }
+        public string ext2 { get; set; }
+        public string ext3 { get; set; }
+        public DateTime createDate { get; set; }
+        public string createUser { get; set; }
+        public DateTime modifyDate { get; set; }
+        public string modifyUser { get; set; }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using SqlSugar;
+
+namespace DALLALIN.RENRIRA.Entity.EStore
+{
+	/// <summary>
+	/// 批发系统-优惠门店表
+	/// </summary>
+	[SugarTable("ls_wholesale_promotion_store")]
+    public class LsWholesalePromotionStoreInfo : BaseTableInfo
+	{
+		public LsWholesalePromotionStoreInfo()
+		{}
+		#region Model
+
+		/// <summary>
+		/// 主键ID
+		/// </summary>		
+		[SugarColumn(IsPrimaryKey = true)]
+        public long id { get; set; }
+
+        /// <summary>
+        /// 租户id
+        /// </summary>		
+        public string tenantId { get; set; }
+
+        /// <summary>
+        /// 促销活动ID
+        /// </summary>		
+        public long promotionId { get; set; }
+
+		/// <summary>
+		/// 促销活动编码
+		/// </summary>		
+		public string promotionSn { get; set; }
+
+		/// <summary>
+		/// 门店ID
+		/// </summary>		
+		public long storeId { get; set; }
+
+		/// <summary>
+		/// 操作员id
+		/// </summary>		
+		public string createUser { get; set; }
+
+		/// <summary>
+		/// 创建时间
+		/// </summary>		
+		public DateTime createDate { get; set; }
+
+		/// <summary>
+		/// 操作员id
+		/// </summary>		
+		public string modifyUser { get; set; }
+
+		/// <summary>
+		/// 修改时间
+		/// </summary>		
+		public DateTime modifyDate { get; set; }
+		#endregion Model
+
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+using Newtonsoft.Json;
+using SqlSugar;
+
+namespace DALLALIN.RENRIRA.Entity.EStore
+{
+	/// <summary>
+	 /// å¤©ç¯ä¸­å¥-ä¼åä¼å¡
+	 /// </summary>
+    [SugarTable("hy_member_form")]
+    public class HyMemberFormInfo : BaseTableInfo
+    {
+		/// <summary>
+		/// 租æ·id
+		/// </summary>
+		[SugarColumn(IsPrimaryKey = true)]
+		public long id { get; set; }
+		/// <summary>
+		/// 租æ·id
+		/// </summary>
+		public string tenantId { get; set; }
+		/// <summary>
+		/// ä¼åid
+		/// </summary>
+		public long memberId { get; set; }
+		/// <summary>
+		/// åºåä¼åå¸ID
+		/// </summary>
+		public string formId { get; set; }
+		/// <summary>
+		/// å¶åæ¶é´
+		/// </summary>
+		public DateTime createDate { get; set; }
+		/// <summary>
+		/// 创建人
+		/// </summary>
+		public string createUser { get; set; }
+		/// <summary>
+		/// æ´æ°æ¶é´
+		/// </summary>
+		public DateTime modifyDate { get; set; }
+		/// <summary>
+		/// æ´æ°äºº
+		/// </summary>
+		public string modifyUser { get; set; }
+
+	}
+}

@@ -1,0 +1,40 @@
+using SqlSugar;
+using System;
+
+namespace DALLALIN.RENRIRA.Entity.EStore
+{
+    //会员PLUS卡优惠券包明细实体类(hy_plus_programme_detail_coupon_package)
+    [SugarTable("hy_plus_programme_detail_coupon_package")]
+    public class HyPlusProgrammeDetailCouponPackageInfo : BaseTableInfo
+    {
+        /// <summary>
+        /// 基础构造函数
+        /// </summary>
+        public HyPlusProgrammeDetailCouponPackageInfo()
+        { }
+        #region 模型
+        /// <summary>
+        /// hy_plus_programme_detail_coupon_package
+        /// </summary>
+        [SugarColumn(IsPrimaryKey = true)]
+        public long id { get; set; }
+        public string tenantId { get; set; }
+        public long ticketId { get; set; }
+        public string ticketNo { get; set; }
+        public long detailId { get; set; }
+        public string detailNo { get; set; }
+        public long packageId { get; set; }
+        public string packageNo { get; set; }
+        public int quantity { get; set; }
+        public int isFixed { get; set; }
+        public string description { get; set; }
+        public string ext1 { get; set; }
+        public string ext2 { get; set; }
+        public string ext3 { get; set; }
+        public string createUser { get; set; }
+        public DateTime createDate { get; set; }
+        public string modifyUser { get; set; }
+        public DateTime modifyDate { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,140 @@
+using SqlSugar;
+using System;
+
+namespace DALLALIN.RENRIRA.Entity.EStore
+{
+    /// <summary>
+    /// MySQL门店客户预付款表实体类
+    /// </summary>
+    [SugarTable("ls_company_prepay")]
+    public class LsCompanyPrepayInfo : BaseTableInfo
+    {
+        public LsCompanyPrepayInfo() { }
+        [SugarColumn(IsPrimaryKey = true)]
+        public long id { get; set; }
+        /// <summary>
+        /// 租户id
+        /// </summary>
+        public string tenantId { get; set; }
+        /// <summary>
+        /// 门店ID
+        /// </summary>
+        public long storeId { get; set; }
+        /// <summary>
+        /// 门店编号
+        /// </summary>
+        public string storeNo { get; set; }
+        /// <summary>
+        /// 门店预付款单号
+        /// </summary>
+        public string no { get; set; }
+        /// <summary>
+        /// 业务往来单位id
+        /// </summary>
+        public long companyId { get; set; }
+        /// <summary>
+        /// 业务往来单位编号
+        /// </summary>
+        public string companyNo { get; set; }
+        /// <summary>
+        /// 单据类型 1收款；2退款
+        /// </summary>
+        public int type { get; set; }
+        /// <summary>
+        /// 金额
+        /// </summary>
+        public decimal amount { get; set; }
+        /// <summary>
+        /// 状态 0审核 1已审核
+        /// </summary>
+        public int status { get; set; }
+        /// <summary>
+        /// 付款方式
+        /// </summary>
+        public long payType { get; set; }
+        /// <summary>
+        /// 付款方式名称
+        /// </summary>
+        public string payTypeName { get; set; }
+        /// <summary>
+        /// 来往凭证
+        /// </summary>
+        public string voucherNo { get; set; }
+        /// <summary>
+        /// 付款日期
+        /// </summary>
+        public DateTime payDate { get; set; }
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string description { get; set; }
+        /// <summary>
+        /// 制单人
+        /// </summary>
+        public string setMan { get; set; }
+        /// <summary>
+        /// 制单日期
+        /// </summary>
+        public DateTime setDate { get; set; }
+        /// <summary>
+        /// 确认人
+        /// </summary>
+        public string confirmUser { get; set; }
+        /// <summary>
+        /// 确认日期
+        /// </summary>
+        public DateTime confirmDate { get; set; }
+        /// <summary>
+        /// 核销状态0关联订单;1已完成
+        /// </summary>
+        public int settleStatus { get; set; }
+        /// <summary>
+        /// 核销日期
+        /// </summary>
+        public DateTime settleDate { get; set; }
+        /// <summary>
+        /// 核销单号
+        /// </summary>
+        public string settleNo { get; set; }
+        /// <summary>
+        /// 已核销金额
+        /// </summary>
+        public decimal settledAmount { get; set; }
+        /// <summary>
+        /// 可核销金额
+        /// </summary>
+        public decimal availableAmount { get; set; }
+        /// <summary>
+        /// 打印次数
+        /// </summary>
+        public int printNum { get; set; }
+        /// <summary>
+        /// 扩展字段1
+        /// </summary>
+        public string ext1 { get; set; }
+        /// <summary>
+        /// 扩展字段2
+        /// </summary>
+        public string ext2 { get; set; }
+        /// <summary>
+        /// 扩展字段3
+        /// </summary>
+        public string ext3 { get; set; }
+        /// <summary>
+        /// 创建人
+        /// </summary>
+        public string createUser { get; set; }
+        /// <summary>
+        /// 创建时间
+        /// </summary>
+        public DateTime createDate { get; set; }
+        /// <summary>
+        /// 修改人
+        /// </summary>
+        public string modifyUser { get; set; }
+        /// <summary>
+        /// 修改时间
+        /// </summary>
+        public DateTime modifyDate { get; set; }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using SqlSugar;
+
+namespace DALLALIN.RENRIRA.Entity.EStore
+{
+    [SugarTable("hy_bespeak_setting")]
+    public class HyBespeakSettingInfo : BaseTableInfo
+    {
+        [SugarColumn(IsPrimaryKey = true)]
+        public long id { get; set; }
+
+        public string? tenantId { get; set; }
+
+        public long storeId { get; set; }
+
+        public string storeNo { get; set; }
+
+        public string storeName { get; set; }
+
+        public string groupName { get; set; }
+
+        public string name { get; set; }
+
+        public string setKey { get; set; }
+
+        public string setValue { get; set; }
+
+        public string memo { get; set; }
+
+        public string ext1 { get; set; }
+
+        public string ext2 { get; set; }
+
+        public string ext3 { get; set; }
+
+        public string createUser { get; set; }
+
+        public DateTime createDate { get; set; }
+
+        public string modifyUser { get; set; }
+
+        public DateTime modifyDate { get; set; }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using SqlSugar;
+
+namespace DALLALIN.RENRIRA.Entity.EStore
+{
+    [SugarTable("hy_card_recharge_amount_record")]
+    public class HyCardRechargeAmountRecordInfo : BaseTableInfo
+    {
+        [SugarColumn(IsPrimaryKey = true)]
+        public long id { get; set; }
+
+        public string? tenantId { get; set; }
+
+        public string? rechargeNo { get; set; }
+
+        public string? outTradeNo { get; set; }
+
+        public long cardId { get; set; }
+
+        public string? cardNo { get; set; }
+
+        public string? amountTypeNo { get; set; }
+
+        public decimal preAmount { get; set; }
+
+        /// <summary>
+        /// 当前涉及金额
+        /// </summary>
+        public decimal chargeAmount { get; set; }
+
+        public decimal aftAmount { get; set; }
+
+        public decimal isStage { get; set; }
+
+        public string? stageInfo { get; set; }
+
+        public string? sourceSign { get; set; }
+
+        public DateTime createDate { get; set; }
+
+        public string? createUser { get; set; }
+
+        public DateTime modifyDate { get; set; }
+
+        public string? modifyUser { get; set; }
+    }
+}
