@@ -186,7 +186,7 @@ namespace DALLALIN.RENRIRA.Core.SlideCaptcha
             Graphics g = Graphics.FromImage(image);
             g.SmoothingMode = SmoothingMode.HighQuality;//使得绘图平滑
             g.CompositingQuality = CompositingQuality.HighQuality;
-            g.InterpolationMode = InterpolationMode.HighQuality;
+            g.InterpolationMode = InterpolationMode.HighQualityBicubic;
             return g;
         }
 

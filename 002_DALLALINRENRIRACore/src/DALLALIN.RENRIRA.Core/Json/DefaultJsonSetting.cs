@@ -53,9 +53,9 @@ namespace DALLALIN.RENRIRA.Core
                 setting.Converters.Add(new DecimalConverter());//启用DecimalConverter
             }
 
-            if (setting.Converters.FirstOrDefault(p => p.GetType() == typeof(StringConverter)) == null)
+            if (setting.Converters.FirstOrDefault(p => p.GetType() == typeof(UrlDecodeStringConverter)) == null)
             {
-                setting.Converters.Add(new StringConverter());//启用StringConverter
+                setting.Converters.Add(new UrlDecodeStringConverter());//启用StringConverter
             }
             if (setting.Converters.FirstOrDefault(p => p.GetType() == typeof(DoubleConverter)) == null)
             {

@@ -14,7 +14,7 @@ namespace DALLALIN.RENRIRA.Core.Log
             this._next = next;
         }
 
-        public async Task Invoke(HttpContext context)
+        public async Task Invoke(Microsoft.AspNetCore.Http.HttpContext context)
         {
             var traceId = context.Request.Headers[TRACE_ID].FirstOrDefault() ?? TraceIdManager.Current;
             await TraceIdManager.Invoke(async () => {
