@@ -5,6 +5,10 @@ namespace SqlSugar
     [AttributeUsage(AttributeTargets.Class)]
     public class SugarTable : Attribute
     {
+        public SugarTable()
+        {
+        }
+
         public SugarTable(string tableName)
         {
             TableName = tableName;

@@ -1,6 +1,5 @@
 using System;
 using SqlSugar;
-using DALLALIN.RENRIRA.Core.Enum;
 
 namespace DALLALIN.RENRIRA.Entity.EStore
 {

@@ -2,7 +2,6 @@ using DALLALIN.RENRIRA.Entity.EStore;
 using System;
 using Newtonsoft.Json;
 using SqlSugar;
-using DALLALIN.RENRIRA.Entity.System.ExtendInfo;
 
 namespace DALLALIN.RENRIRA.Entity.EStore;
 

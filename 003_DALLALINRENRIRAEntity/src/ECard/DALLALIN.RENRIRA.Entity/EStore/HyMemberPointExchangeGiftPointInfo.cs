@@ -1,4 +1,3 @@
-using DALLALIN.RENRIRA.Entity.Common;
 using SqlSugar;
 
 namespace DALLALIN.RENRIRA.Entity.EStore;

@@ -1,5 +1,3 @@
-using DALLALIN.RENRIRA.Entity.AppBase;
-using DALLALIN.RENRIRA.Entity.Base;
 using SqlSugar;
 using System;
 

@@ -1,4 +1,3 @@
-using DALLALIN.RENRIRA.Core.Entity;
 using SqlSugar;
 
 namespace DALLALIN.RENRIRA.Entity.EStore
