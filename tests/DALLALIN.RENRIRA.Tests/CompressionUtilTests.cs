@@ -30,4 +30,34 @@ public class CompressionUtilTests
         Assert.Equal(DateTimeKind.Local, back[0].ModifyDate.Kind);
         Assert.Equal(new List<string> { "a", "b" }, CompressionUtil.UnCompressModels<string>(CompressionUtil.CompressModels(new List<string> { "a", "b" })));
     }
+
+    public class CachedStock
+    {
+        public string name { get; set; } = string.Empty;
+        public decimal QTY { get; set; }
+        public List<int> Shelves { get; set; } = new();
+    }
+
+    [Fact]
+    public void StringJsonAndMessagePackPairs_RoundTrip()
+    {
+        var text = string.Concat(Enumerable.Repeat("库存同步 stock-sync ", 50));
+        var packed = CompressionUtil.CompressString(text);
+        Assert.True(packed.Length < text.Length);
+        Assert.Equal(text, CompressionUtil.UnCompressString(packed));
+        Assert.Equal(string.Empty, CompressionUtil.UnCompressString(CompressionUtil.CompressString("")));
+
+        var rows = CompressionUtil.UnCompressWithJson<List<StockRow>>(CompressionUtil.CompressWithJson(Rows));
+        Assert.Equal(Rows.Select(r => (r.Id, r.Name, r.Qty)), rows.Select(r => (r.Id, r.Name, r.Qty)));
+
+        // 字段大小写不同的类型也能读回（不区分大小写的无契约解析器）
+        var row = CompressionUtil.MessagePackUncompress<CachedStock>(CompressionUtil.MessagePackCompress(new StockRow { Id = 5, Name = "梨", Qty = 2.5m }));
+        Assert.Equal(("梨", 2.5m), (row.name, row.QTY));
+        var stock = new CachedStock { name = "苹果", QTY = 1.25m, Shelves = new List<int> { 3, 1 } };
+        var back = CompressionUtil.MessagePackUncompress<CachedStock>(CompressionUtil.MessagePackCompress(stock));
+        Assert.Equal(("苹果", 1.25m), (back.name, back.QTY));
+        Assert.Equal(new List<int> { 3, 1 }, back.Shelves);
+        Assert.Equal(string.Empty, CompressionUtil.MessagePackCompress<CachedStock>(null!));
+        Assert.Null(CompressionUtil.MessagePackUncompress<CachedStock>(""));
+    }
 }

@@ -16,6 +16,7 @@ public static class ExcelHelper
 {
     public static MemoryStream ExcelToStream(object data, string header, Dictionary<string, string> dicCol)
     {
+        System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance); // GBK(936) 计算列宽；.NET Core 需先注册代码页
         dicCol = FilterCols(dicCol, data);
         MemoryStream ms = new ExcelUtil().Export(data, header, dicCol);
         return ms;

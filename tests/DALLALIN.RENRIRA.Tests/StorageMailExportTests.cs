@@ -1,0 +1,172 @@
+using System.Data;
+using DALLALIN.RENRIRA.Core;
+using DALLALIN.RENRIRA.Core.Common;
+using DALLALIN.RENRIRA.Core.Exceptions;
+using DALLALIN.RENRIRA.Core.Mall;
+using MimeKit;
+using NPOI.XSSF.UserModel;
+using UglyToad.PdfPig;
+using Xunit;
+using static DALLALIN.RENRIRA.Core.PDFContent;
+
+namespace DALLALIN.RENRIRA.Tests;
+
+/// <summary>B17 对象存储（stubs/Aliyun.OSS，文件落在临时目录）、B18 发邮件（SMTP 替身）、B19 Excel、B20 PDF</summary>
+public class StorageMailExportTests
+{
+    /// <summary>OSSConfig.OSSEndPoint 指向本测试的临时目录（首次创建 OssClient 前设置）</summary>
+    private static readonly string OssRoot = Path.Combine(Path.GetTempPath(), "renrira-oss-tests");
+
+    public StorageMailExportTests()
+    {
+        AppJsonConfig.AppConfig.OSSConfig.OSSEndPoint = OssRoot;
+    }
+
+    private static byte[] Stored(string key) => File.ReadAllBytes(Path.Combine(OssRoot, AppJsonConfig.AppConfig.OSSConfig.OSSBucketName, key));
+
+    private static byte[] RandomBytes(int length)
+    {
+        var bytes = new byte[length];
+        Random.Shared.NextBytes(bytes);
+        return bytes;
+    }
+
+    [Fact]
+    public void OssUpload_StoresBytesAndStreams_AndRefusesOversizedFiles()
+    {
+        var key = "goods/" + Guid.NewGuid().ToString("N") + ".png";
+        var bytes = RandomBytes(3000);
+        Assert.True(OSSHelper.Upload(bytes, key));
+        Assert.Equal(bytes, Stored(key));
+
+        var streamKey = key + ".copy";
+        Assert.True(OSSHelper.Upload(new MemoryStream(bytes), streamKey));
+        Assert.Equal(bytes, Stored(streamKey));
+
+        Assert.False(OSSHelper.Upload(bytes, key + ".big", maxLength: 0.001));
+        Assert.False(File.Exists(Path.Combine(OssRoot, "renrira-test", key + ".big")));
+
+        Assert.Equal("https://static.renrira.example/" + key, key.GetOSSFullUrl());
+        Assert.Equal("https://static.renrira.example/" + key, ResourceUtil.GetUrl(key));
+        Assert.Equal(string.Empty, "".GetOSSFullUrl());
+    }
+
+    [Fact]
+    public void OssMultipartUpload_ReportsProgress_AndTheObjectExistsAfterwards()
+    {
+        var key = "ai/" + Guid.NewGuid().ToString("N") + ".bin";
+        var bytes = RandomBytes(2500);
+        var progress = new List<decimal>();
+        OSSHelper.UploadOssProgressAction = progress.Add;
+        try
+        {
+            Assert.True(OSSHelper.Upload(key, bytes, partSize: 1000));
+        }
+        finally
+        {
+            OSSHelper.UploadOssProgressAction = null!;
+        }
+
+        Assert.Equal(new[] { 0m, 33m, 100m }, progress);
+        Assert.Equal(bytes, Stored(key));
+        Assert.Equal("超出了上传的设置大小0MB", Assert.Throws<MessageException>(() => OSSHelper.Upload(key, bytes, 1000, maxLength: 0)).Message);
+    }
+
+    [Fact]
+    public void OssAiUpload_AssemblesThePartsItIsFed()
+    {
+        var key = "ai/" + Guid.NewGuid().ToString("N") + ".csv";
+        var parts = new[] { RandomBytes(700), RandomBytes(700), RandomBytes(300) };
+        OSSHelper.AIUpload(key);
+
+        Assert.True(OSSHelper.AIUploadFunc(1, 3, Convert.ToBase64String(parts[0])));
+        Assert.True(OSSHelper.AIUploadFunc(2, 3, Convert.ToBase64String(parts[1])));
+        Assert.False(File.Exists(Path.Combine(OssRoot, "renrira-test", key)));
+        Assert.True(OSSHelper.AIUploadFunc(3, 3, Convert.ToBase64String(parts[2])));
+
+        Assert.Equal(parts.SelectMany(p => p).ToArray(), Stored(key));
+    }
+
+    [Fact]
+    public void SendMall_DeliversAnHtmlMail_AndAWrongPasswordIsRefused()
+    {
+        var host = Environment.GetEnvironmentVariable("SMTP_SINK_HOST") ?? throw new InvalidOperationException("run the tests with tests/run.sh (it starts the SMTP stand-in)");
+        var port = int.Parse(Environment.GetEnvironmentVariable("SMTP_SINK_PORT")!);
+        var user = Environment.GetEnvironmentVariable("SMTP_SINK_USER")!;
+        var dir = Environment.GetEnvironmentVariable("SMTP_SINK_DIR")!;
+        var subject = "日报 " + Guid.NewGuid().ToString("N");
+
+        MallHelper.SendMall(host, port, false, user, Environment.GetEnvironmentVariable("SMTP_SINK_PASSWORD")!,
+            new List<string> { "boss@renrira.example", "ops@renrira.example" }, subject, "<h1>销售额</h1><p>1005.07</p>");
+
+        var mail = Directory.GetFiles(dir, "*.eml").Select(f => MimeMessage.Load(f)).Single(m => m.Subject == subject);
+        Assert.Equal(new[] { "boss@renrira.example", "ops@renrira.example" }, mail.To.Mailboxes.Select(m => m.Address));
+        Assert.Equal(user, mail.From.Mailboxes.Single().Address);
+        Assert.Equal("<h1>销售额</h1><p>1005.07</p>", mail.HtmlBody.TrimEnd());
+
+        Assert.Throws<MailKit.Security.AuthenticationException>(() => MallHelper.SendMall(host, port, false, user, "wrong", new List<string> { "boss@renrira.example" }, "x", "x"));
+    }
+
+    public class SaleLine
+    {
+        public string Name { get; set; } = string.Empty;
+        public decimal Amount { get; set; }
+        public int Qty { get; set; }
+        public DateTime SaleTime { get; set; }
+        public string Hidden { get; set; } = string.Empty;
+    }
+
+    [Fact]
+    public void ExcelToStream_ExportsATableOrAListWithTitleAndColumnMap()
+    {
+        var table = new DataTable();
+        table.Columns.Add("Name", typeof(string));
+        table.Columns.Add("Amount", typeof(decimal));
+        table.Columns.Add("SaleTime", typeof(DateTime));
+        table.Rows.Add("苹果", 12.5m, new DateTime(2024, 5, 1, 8, 30, 0));
+        table.Rows.Add("梨", DBNull.Value, DBNull.Value);
+        var columns = new Dictionary<string, string> { ["Name"] = "商品", ["Amount"] = "金额", ["SaleTime"] = "时间", ["Missing"] = "不存在" };
+
+        var sheet = new XSSFWorkbook(ExcelHelper.ExcelToStream(table, "销售明细", columns)).GetSheet("销售明细");
+        Assert.Equal("销售明细", sheet.GetRow(0).GetCell(0).StringCellValue);
+        Assert.Equal(new[] { "商品", "金额", "时间" }, sheet.GetRow(1).Cells.Select(c => c.StringCellValue));
+        Assert.Equal(("苹果", 12.5, "2024-05-01 08:30:00"), (sheet.GetRow(2).GetCell(0).StringCellValue, sheet.GetRow(2).GetCell(1).NumericCellValue, sheet.GetRow(2).GetCell(2).StringCellValue));
+        Assert.Equal("", sheet.GetRow(3).GetCell(1).StringCellValue);
+
+        var list = new List<SaleLine> { new() { Name = "鸡蛋", Amount = 6.8m, Qty = 10, SaleTime = new DateTime(2024, 5, 2) } };
+        var listSheet = new XSSFWorkbook(ExcelHelper.ExcelToStream(list, "", new Dictionary<string, string> { ["Name"] = "商品", ["Qty"] = "数量" })).GetSheetAt(0);
+        Assert.Equal(new[] { "商品", "数量" }, listSheet.GetRow(0).Cells.Select(c => c.StringCellValue));
+        Assert.Equal(("鸡蛋", 10.0), (listSheet.GetRow(1).GetCell(0).StringCellValue, listSheet.GetRow(1).GetCell(1).NumericCellValue));
+
+        Assert.Equal("导出Excel数据源不是允许的类型", Assert.Throws<MessageException>(() => ExcelHelper.ExcelToStream("not a table", "x", columns)).Message);
+    }
+
+    [Fact]
+    public void PdfExport_WritesPagedTablesWithTotalsAndTheAmountInCapitals()
+    {
+        var table = new DataTable();
+        table.Columns.Add("Name", typeof(string));
+        table.Columns.Add("Amount", typeof(decimal));
+        table.Rows.Add("苹果", 1000m);
+        table.Rows.Add("鸡蛋", 5.07m);
+        var columns = new List<PDFColumn>
+        {
+            new() { Name = "Name", Text = "商品", Width = 60 },
+            new() { Name = "Amount", Text = "金额", NeedSum = true, NeedSumChineseAmount = true },
+        };
+        var report = new PDFExportObject("销售日报", new List<List<PDFLabel>> { new() { new PDFLabel { Title = "门店", Text = "一号店" } } }, new PDFContent(columns, table));
+
+        var portrait = PdfDocument.Open(PDFExportHelper.Export(new List<PDFExportObject> { report }));
+        var landscape = PdfDocument.Open(PDFExportHelper.Export(new List<PDFExportObject> { report, report }, horizontal: true));
+
+        var page = portrait.GetPage(1);
+        Assert.Equal((1, 595, 842), (portrait.NumberOfPages, (int)page.Width, (int)page.Height));
+        var text = string.Concat(page.GetWords().Select(w => w.Text));
+        foreach (var expected in new[] { "销售日报", "门店:一号店", "商品", "苹果", "1,000.00", "鸡蛋", "5.07", "合计", "1,005.07", "合计金额(大写)", "壹仟零伍元零柒分", "第1/" })
+        {
+            Assert.Contains(expected, text);
+        }
+        Assert.Equal((2, 842, 595), (landscape.NumberOfPages, (int)landscape.GetPage(2).Width, (int)landscape.GetPage(2).Height));
+        Assert.Null(PDFExportHelper.Export(new List<PDFExportObject>()));
+    }
+}
