@@ -67,8 +67,15 @@ public class LoggingTests
     {
         var marker = Guid.NewGuid().ToString("N");
         LogUtil.TenantCode.Value = "T100";
-        LogUtil.Warn("tenant " + marker);
-        TraceIdManager.Invoke(() => LogUtil.Info("scoped " + marker), "trace-" + marker);
+        try
+        {
+            LogUtil.Warn("tenant " + marker);
+            TraceIdManager.Invoke(() => LogUtil.Info("scoped " + marker), "trace-" + marker);
+        }
+        finally
+        {
+            LogUtil.TenantCode.Value = string.Empty;
+        }
 
         var log = LogTestFile.ReadAll();
         Assert.Contains("|WARN|", log.Split('\n').Single(l => l.Contains("tenant " + marker)));

@@ -43,6 +43,7 @@ public static class StandIn
         var rgb = new byte[picture.Width * picture.Height * 3];
         picture.CopyPixelDataTo(rgb);
         var source = new RGBLuminanceSource(rgb, picture.Width, picture.Height, RGBLuminanceSource.BitmapFormat.RGB24);
-        return new BarcodeReaderGeneric().Decode(source)?.Text;
+        var reader = new BarcodeReaderGeneric { Options = { PossibleFormats = new[] { BarcodeFormat.QR_CODE }, PureBarcode = true, TryHarder = true } };
+        return reader.Decode(source)?.Text;
     }
 }
