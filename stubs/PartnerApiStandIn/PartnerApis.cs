@@ -54,13 +54,20 @@ public sealed class PartnerApis
     {
         // 与 MPRequestUtil 相同：sign 在查询串最后，签名原文为 相对地址（有参数时加 ?参数）+ 密钥
         var query = request.RawQuery;
-        var at = query.StartsWith("sign=") ? -1 : query.LastIndexOf("&sign=", StringComparison.Ordinal);
-        if (at < 0 && !query.StartsWith("sign="))
+        string signed, sign;
+        if (query.StartsWith("sign="))
         {
-            return Refuse("缺少签名");
+            (signed, sign) = (path, query["sign=".Length..]);
         }
-        var signed = at < 0 ? path : path + "?" + query[..at];
-        var sign = at < 0 ? query["sign=".Length..] : query[(at + "&sign=".Length)..];
+        else
+        {
+            var at = query.LastIndexOf("&sign=", StringComparison.Ordinal);
+            if (at < 0)
+            {
+                return Refuse("缺少签名");
+            }
+            (signed, sign) = (path + "?" + query[..at], query[(at + "&sign=".Length)..]);
+        }
         if (sign != Router.Md5Hex(signed + MP_KEY))
         {
             return Refuse("签名错误");
