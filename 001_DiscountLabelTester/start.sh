@@ -1,9 +1,17 @@
 #!/usr/bin/env bash
 # 启动 DiscountLabelTester：按 appsettings.json 的 ConnectionString 准备 MariaDB（启动服务、建库建用户、应用 schema.sql），
-# 再用 mono 运行编译好的 exe（没有 DISPLAY 时套 xvfb-run -a）。需要 root（或可 sudo 的 service/mariadb）。
+# 再用 mono 运行编译好的 exe（没有 DISPLAY 时套 xvfb-run -a）。需要 root（缺包时 apt-get 安装，并调用 service/mariadb）。
 # 用法：bash 001_DiscountLabelTester/start.sh [--db-only]
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
+
+# 工具需要的 Debian 包（.ci/run 也靠这里安装）：mono 与 WinForms 绘图、MariaDB、无显示时的 Xvfb、中文界面字体
+packages="mono-complete libgdiplus mariadb-server xvfb xauth fonts-wqy-zenhei ca-certificates"
+if ! dpkg -s $packages >/dev/null 2>&1; then
+    export DEBIAN_FRONTEND=noninteractive
+    apt-get update -qq
+    apt-get install -y -qq --no-install-recommends $packages >/dev/null
+fi
 
 conn=$(sed -n 's/.*"ConnectionString" *: *"\([^"]*\)".*/\1/p' "$here/appsettings.json")
 setting() { echo "$conn" | tr ';' '\n' | sed -n "s/^ *$1 *= *//Ip" | head -1; }
