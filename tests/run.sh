@@ -26,5 +26,8 @@ export HTTP_PROXY="http://127.0.0.1:$port" HTTPS_PROXY="http://127.0.0.1:$port"
 export http_proxy="$HTTP_PROXY" https_proxy="$HTTPS_PROXY"
 export NO_PROXY=127.0.0.1,localhost no_proxy=127.0.0.1,localhost
 
+# 测试进程用 Core 的所在时区（DateTimeUtil 按 UTC+8），时间往返的偏差在 UTC 下看不出
+export TZ=Asia/Shanghai
+
 rm -rf TestResults
 dotnet test DALLALIN.sln --no-build --logger trx --results-directory TestResults

@@ -1,5 +1,6 @@
 // 代替 Binaron.Serializer（NuGet 上没有）：只含 CompressionUtil 调用的 BinaronConvert.Serialize/Deserialize
-// 与 DeserializerOptions.TimeZoneInfo；对象经 Newtonsoft.Json 写入/读出流（UTF-8），时间按 UTC 保存、读出时换算到指定时区。
+// 与 DeserializerOptions.TimeZoneInfo；对象经 Newtonsoft.Json 写入/读出流（UTF-8），时间连同本地时区偏移保存（未指定 Kind 的
+// 时间按本地时间，如 ToUniversalTime），读出时按 UTC 换算到指定时区。
 using System;
 using System.IO;
 using System.Text;
@@ -19,10 +20,10 @@ namespace Binaron.Serializer
     {
         private static readonly Encoding Utf8 = new UTF8Encoding(false);
 
-        /// <summary>把对象写入流（不关闭流）</summary>
+        /// <summary>把对象写入流（不关闭流），时间按本地时间写出偏移</summary>
         public static void Serialize<T>(T obj, Stream stream)
         {
-            var serializer = JsonSerializer.Create(new JsonSerializerSettings { DateTimeZoneHandling = DateTimeZoneHandling.Utc });
+            var serializer = JsonSerializer.Create(new JsonSerializerSettings { DateTimeZoneHandling = DateTimeZoneHandling.Local });
             using (var writer = new StreamWriter(stream, Utf8, 4096, leaveOpen: true))
             {
                 serializer.Serialize(writer, obj);

@@ -12,21 +12,22 @@ public class CompressionUtilTests
         public string Name { get; set; } = string.Empty;
         public decimal Qty { get; set; }
         public DateTime ModifyDate { get; set; }
+        public DateTime? CheckDate { get; set; }
     }
 
     private static readonly List<StockRow> Rows = new()
     {
         new StockRow { Id = 9007199254740993, Name = "苹果", Qty = 1.005m, ModifyDate = new DateTime(2024, 5, 1, 8, 30, 0, DateTimeKind.Local) },
-        new StockRow { Id = 2, Name = "", Qty = 0m, ModifyDate = DateTime.MinValue.AddYears(1) },
+        new StockRow { Id = 2, Name = "", Qty = 0m, ModifyDate = new DateTime(2026, 3, 1, 10, 0, 0), CheckDate = new DateTime(2026, 3, 2, 23, 30, 0) },
     };
 
     [Fact]
-    public void CompressModels_RoundTripsThroughBinaronAndLz4_KeepingLocalTimes()
+    public void CompressModels_RoundTripsThroughBinaronAndLz4_KeepingWallClockTimes()
     {
         var packed = CompressionUtil.CompressModels(Rows);
         var back = CompressionUtil.UnCompressModels<StockRow>(packed);
 
-        Assert.Equal(Rows.Select(r => (r.Id, r.Name, r.Qty, r.ModifyDate)), back.Select(r => (r.Id, r.Name, r.Qty, r.ModifyDate)));
+        Assert.Equal(Rows.Select(r => (r.Id, r.Name, r.Qty, r.ModifyDate, r.CheckDate)), back.Select(r => (r.Id, r.Name, r.Qty, r.ModifyDate, r.CheckDate)));
         Assert.Equal(DateTimeKind.Local, back[0].ModifyDate.Kind);
         Assert.Equal(new List<string> { "a", "b" }, CompressionUtil.UnCompressModels<string>(CompressionUtil.CompressModels(new List<string> { "a", "b" })));
     }
