@@ -29,6 +29,8 @@ public class ExtendsTests
         var thursday = new DateTime(2024, 2, 29, 15, 0, 0);
         Assert.Equal(new DateTime(2024, 2, 26, 15, 0, 0), GetTimeStartByType(DataTimeType.Week, thursday));
         Assert.Equal(new DateTime(2024, 3, 3, 15, 0, 0), GetTimeEndByType(DataTimeType.Week, thursday));
+        var sunday = new DateTime(2026, 3, 8);
+        Assert.Equal((new DateTime(2026, 3, 2), new DateTime(2026, 3, 8)), (GetTimeStartByType(DataTimeType.Week, sunday), GetTimeEndByType(DataTimeType.Week, sunday)));
         Assert.Equal(new DateTime(2024, 2, 1, 15, 0, 0), GetTimeStartByType(DataTimeType.Month, thursday));
         Assert.Equal(new DateTime(2024, 1, 31), GetTimeEndByType(DataTimeType.Month, new DateTime(2024, 1, 31)));
         Assert.Equal(new DateTime(2024, 4, 1), GetTimeStartByType(DataTimeType.Season, new DateTime(2024, 5, 20)));
@@ -60,6 +62,7 @@ public class ExtendsTests
 
         Assert.Equal("1.00", 1m.ToFixed().ToString());
         Assert.Equal("1.50", 1.5m.ToFixed().ToString());
+        Assert.Equal(("2", "1.500"), (1.5m.ToFixed(0).ToString(), 1.5m.ToFixed(3).ToString()));
         Assert.Equal(1.01m, 1.005m.ToFixed());
         Assert.Equal("1.10", 1.1m.Retain2Fix().ToString());
         Assert.Equal("1.1000", 1.1m.Retain4Fix().ToString());

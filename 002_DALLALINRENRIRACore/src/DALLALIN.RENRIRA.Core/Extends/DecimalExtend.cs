@@ -36,9 +36,9 @@ namespace DALLALIN.RENRIRA.Core.Extends
             if (targs.Length > 1
                 && targs[1] is string frg)
             {
-                if (frg.Length == 1)
+                if (frg.Length < s)
                 {
-                    return TryConvertUtil.ToDecimal(ivstr.PadRight(1 + ivstr.Length, '0'));
+                    return TryConvertUtil.ToDecimal(ivstr.PadRight(s - frg.Length + ivstr.Length, '0'));
                 }
             }
 

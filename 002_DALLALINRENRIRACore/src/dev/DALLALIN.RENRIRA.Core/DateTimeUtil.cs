@@ -112,7 +112,7 @@ namespace DALLALIN.RENRIRA.Core
             switch (type)
             {
 
-                case DataTimeType.Week: return time.AddDays(1 - (int)time.DayOfWeek);
+                case DataTimeType.Week: return time.AddDays(1 - (time.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)time.DayOfWeek));
 
 
                 case DataTimeType.Month: return time.AddDays(-time.Day + 1);
@@ -126,7 +126,7 @@ namespace DALLALIN.RENRIRA.Core
 
                 case DataTimeType.Year: return time.AddDays(-time.DayOfYear + 1);
 
-                default: return time.AddDays(1 - (int)time.DayOfWeek);
+                default: return time.AddDays(1 - (time.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)time.DayOfWeek));
             }
         }
 
@@ -135,7 +135,7 @@ namespace DALLALIN.RENRIRA.Core
         {
             switch (type)
             {
-                case DataTimeType.Week: return now.AddDays(7 - (int)now.DayOfWeek);
+                case DataTimeType.Week: return now.AddDays(7 - (now.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)now.DayOfWeek));
 
                 case DataTimeType.Month:
                     DateTime month = now.AddMonths(1);
@@ -157,7 +157,7 @@ namespace DALLALIN.RENRIRA.Core
 
 
 
-                default: return now.AddDays(7 - (int)now.DayOfWeek);
+                default: return now.AddDays(7 - (now.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)now.DayOfWeek));
             }
 
         }
