@@ -67,7 +67,7 @@ public class StorageMailExportTests
             OSSHelper.UploadOssProgressAction = null!;
         }
 
-        Assert.Equal(new[] { 0m, 33m, 100m }, progress);
+        Assert.Equal(new[] { 33m, 66m, 100m }, progress);
         Assert.Equal(bytes, Stored(key));
         Assert.Equal("超出了上传的设置大小0MB", Assert.Throws<MessageException>(() => OSSHelper.Upload(key, bytes, 1000, maxLength: 0)).Message);
     }
@@ -167,6 +167,16 @@ public class StorageMailExportTests
             Assert.Contains(expected, text);
         }
         Assert.Equal((2, 842, 595), (landscape.NumberOfPages, (int)landscape.GetPage(2).Width, (int)landscape.GetPage(2).Height));
+
+        // 页码按各报表分别计数：两份一页的报表各为 第1/1页；一份两页的报表为 第1/2页、第2/2页
+        static string PageNumberOf(UglyToad.PdfPig.Content.Page p) => string.Concat(p.GetWords().Select(w => w.Text).Where(t => t.StartsWith("第") || t.EndsWith("页")));
+        Assert.Equal(new[] { "第1/1页", "第1/1页" }, landscape.GetPages().Select(PageNumberOf));
+        for (var n = 0; n < 60; n++)
+        {
+            table.Rows.Add("鸡蛋", 1m);
+        }
+        var twoPages = PdfDocument.Open(PDFExportHelper.Export(new List<PDFExportObject> { report }));
+        Assert.Equal(new[] { "第1/2页", "第2/2页" }, twoPages.GetPages().Select(PageNumberOf));
         Assert.Null(PDFExportHelper.Export(new List<PDFExportObject>()));
     }
 }

@@ -144,7 +144,7 @@ namespace DALLALIN.RENRIRA.Core
                     {
                         i = (int)partCount;
                     }
-                    partUploadIndex = i;
+                    partUploadIndex = partETags.Count;
                 }
                 catch (Exception ex)
                 {

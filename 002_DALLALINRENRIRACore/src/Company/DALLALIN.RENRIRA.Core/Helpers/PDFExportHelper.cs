@@ -353,24 +353,31 @@ namespace DALLALIN.RENRIRA.Core
             public override void OnOpenDocument(PdfWriter writer, Document document)
             {
                 base.OnOpenDocument(writer, document);
-                templates = new List<PdfTemplate>();
+                templates = new List<List<PdfTemplate>>();
                 font = new Font(customFont);
                 font.Color = new BaseColor(System.Drawing.Color.Black);
                 font.Size = 8;
             }
-            private List<PdfTemplate> templates;
+            /// <summary>各份报表的页码模板（Export 在每份报表前 ResetPageCount，页码随之重新计数）</summary>
+            private List<List<PdfTemplate>> templates;
+            private int lastPageNumber;
             private Font font;
             PdfContentByte cb;
             public override void OnEndPage(PdfWriter writer, Document document)
             {
                 base.OnEndPage(writer, document);
                 cb = writer.DirectContentUnder;
-                int currentPageNumber = writer.CurrentPageNumber;
+                if (templates.Count == 0 || writer.PageNumber <= lastPageNumber)
+                {
+                    templates.Add(new List<PdfTemplate>());
+                }
+                lastPageNumber = writer.PageNumber;
+                int currentPageNumber = templates[templates.Count - 1].Count + 1;
                 string pageTextStart = "第" + currentPageNumber.ToString() + "/";
                 Phrase phraseStart = new Phrase(pageTextStart, font);
 
                 PdfTemplate pdfTemplate = cb.CreateTemplate(50f, 50f);
-                templates.Add(pdfTemplate);
+                templates[templates.Count - 1].Add(pdfTemplate);
                 ColumnText.ShowTextAligned(cb, Element.ALIGN_LEFT, phraseStart, document.PageSize.GetLeft(20) + 10, document.PageSize.GetTop(15), 0);
 
                 float stringWidth = customFont.GetWidthPoint(pageTextStart, font.Size);
@@ -379,13 +386,16 @@ namespace DALLALIN.RENRIRA.Core
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
                 base.OnCloseDocument(writer, document);
-                foreach (PdfTemplate item in templates)
+                foreach (List<PdfTemplate> report in templates)
                 {
-                    item.BeginText();
-                    item.SetFontAndSize(customFont, font.Size);
-                    item.ShowText((writer.PageNumber - 1).ToString() + "页");
-                    item.EndText();
-                    item.ClosePath();
+                    foreach (PdfTemplate item in report)
+                    {
+                        item.BeginText();
+                        item.SetFontAndSize(customFont, font.Size);
+                        item.ShowText(report.Count.ToString() + "页");
+                        item.EndText();
+                        item.ClosePath();
+                    }
                 }
             }
         }
