@@ -132,7 +132,10 @@ namespace DALLALIN.RENRIRA.Core
                         var height = top + 20;
                         pw.DirectContent.Ellipse(letf, top, width, height);
                         pw.DirectContent.Stroke();
+                        pw.DirectContent.BeginText();
+                        pw.DirectContent.SetFontAndSize(customFont, fontSize);
                         pw.DirectContent.ShowTextAligned(Element.ALIGN_LEFT, item.RubbingText, rectLeft, rectTop, 0);
+                        pw.DirectContent.EndText();
                     }
 
 
@@ -261,6 +264,8 @@ namespace DALLALIN.RENRIRA.Core
                                     lastWriteIndex++;
                                 }
                             }
+                            lastWriteIndex = Math.Min(lastWriteIndex, colWidths.Length - 2);
+                            writeColumn = lastWriteIndex + 2;
                             var amountTable = new PdfPTable(writeColumn);
                             amountTable.DefaultCell.Border = Rectangle.TOP_BORDER | Rectangle.BOTTOM_BORDER | Rectangle.LEFT_BORDER | Rectangle.RIGHT_BORDER;
                             amountTable.DefaultCell.MinimumHeight = 20;
