@@ -149,8 +149,10 @@ namespace DALLALIN.RENRIRA.Core
                 catch (Exception ex)
                 {
                     var errorMessage = $"分片上传AI学习数据异常";
-                    LogUtil.Error(errorMessage);
+                    LogUtil.Error(errorMessage, ex);
                     partUploadIndex = -1;
+                    UploadOssProgressAction?.Invoke((decimal)(partUploadIndex * 100 / partCount));
+                    throw;
                 }
                 UploadOssProgressAction?.Invoke((decimal)(partUploadIndex * 100 / partCount));
             }
@@ -248,7 +250,8 @@ namespace DALLALIN.RENRIRA.Core
                 catch (Exception ex)
                 {
                     var errorMessage = $"分片上传AI学习数据异常";
-                    LogUtil.Error(errorMessage);
+                    LogUtil.Error(errorMessage, ex);
+                    return false;
                 }
                 return true;
             };
