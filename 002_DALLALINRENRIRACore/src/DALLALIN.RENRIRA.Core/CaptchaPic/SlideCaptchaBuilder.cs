@@ -374,8 +374,11 @@ namespace DALLALIN.RENRIRA.Core.SlideCaptcha
             HttpResponseMessage req = NetUtil.GetAsync(url);
             using (Stream resStream = req.Content.ReadAsStream())
             {
-                Bitmap resBmp = (Bitmap)Bitmap.FromStream(resStream);
-                return resBmp;
+                using (Bitmap srcBmp = (Bitmap)Bitmap.FromStream(resStream))
+                {
+                    Bitmap resBmp = new Bitmap(srcBmp);
+                    return resBmp;
+                }
             }
         }
 
