@@ -143,7 +143,7 @@ public static class ExcelHelper
                 {
                     title = title.Substring(0, 31);
                 }
-                title = title.Replace(":", "");
+                title = WorkbookUtil.CreateSafeSheetName(title.Replace(":", ""));
                 sheet = (SXSSFSheet)workbook.CreateSheet(title);
             }
 
@@ -483,8 +483,11 @@ public static class ExcelHelper
             XSSFCellStyle cellStyle = GetTitleCellStyle(workbook);
             row.GetCell(0).CellStyle = cellStyle;
             ////合并单元格
-            CellRangeAddress region = new CellRangeAddress(0, 0, 0, dcColumns.Count - 1);
-            sheet.AddMergedRegion(region);
+            if (dcColumns.Count > 1)
+            {
+                CellRangeAddress region = new CellRangeAddress(0, 0, 0, dcColumns.Count - 1);
+                sheet.AddMergedRegion(region);
+            }
         }
         private void AddMainColumn(SXSSFWorkbook workbook, SXSSFSheet sheet, Dictionary<string, string> dcColumnInfo, List<string> listMergeCol, ref int rowIndex)
         {
