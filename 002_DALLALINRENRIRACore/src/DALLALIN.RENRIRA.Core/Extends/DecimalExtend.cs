@@ -78,7 +78,7 @@ namespace DALLALIN.RENRIRA.Core.Extends
         /// <returns></returns>
         public static string ToStrFixed(this string v, int s = 2)
         {
-            return string.IsNullOrWhiteSpace(v) ? "0" : ToFixed(Convert.ToDecimal(v), 2).ToString("0.00");
+            return string.IsNullOrWhiteSpace(v) ? "0" : ToFixed(Convert.ToDecimal(v), s).ToString($"F{s}");
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace DALLALIN.RENRIRA.Core.Extends
         /// <returns></returns>
         public static decimal ToStrDecimal(this string v, int s = 2)
         {
-            return string.IsNullOrWhiteSpace(v) ? decimal.Zero : ToFixed(ToFixed(Convert.ToDecimal(v), 2), 2);
+            return string.IsNullOrWhiteSpace(v) ? decimal.Zero : ToFixed(ToFixed(Convert.ToDecimal(v), s), s);
         }
     }
 }
