@@ -64,7 +64,7 @@ namespace DALLALIN.RENRIRA.Core.Extends
             for (int i = 0; i < properties.Count; i++)
             {
                 var item = properties[i];
-                dt.Columns.Add(item.Name, item.PropertyType);
+                dt.Columns.Add(item.Name, Nullable.GetUnderlyingType(item.PropertyType) ?? item.PropertyType);
             }
             
             object[] values = new object[properties.Count];
