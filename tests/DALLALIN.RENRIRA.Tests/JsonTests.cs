@@ -102,12 +102,13 @@ public class JsonTests
         var order = WithHouseSettings(() => JsonHelper.DeserializeJSON<Order>(json));
 
         Assert.Equal(new DateTime(2024, 5, 1, 23, 59, 59), order.Created);
-        Assert.Equal(DateTime.MinValue, order.Paid);
+        Assert.Null(order.Paid);
         Assert.Equal(DateTime.MinValue, order.Empty);
         Assert.Equal(new DateTime(2024, 5, 2, 10, 0, 0), order.Business.GetDateTime());
         Assert.Equal((9007199254740993L, 0L, ulong.MaxValue, (long?)null), (order.BigId, order.SmallId, order.Seq, order.NoId));
         Assert.Equal((12.5m, (decimal?)null, 0.25, 7, (int?)null), (order.Amount, order.Discount, order.Rate, order.Count, order.Limit));
         Assert.Equal(("a b+c", (string?)null), (order.Remark, order.Missing));
+        Assert.Equal(DateTime.MinValue, WithHouseSettings(() => JsonHelper.DeserializeJSON<Order>("{\"Business\":null}")).Business.GetDateTime());
     }
 
     [Fact]

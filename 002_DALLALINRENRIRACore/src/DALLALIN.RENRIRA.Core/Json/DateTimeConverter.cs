@@ -125,7 +125,7 @@ namespace DALLALIN.RENRIRA.Core
             {
                 if (reader.Value == null)
                 {
-                    return DateTime.MinValue;
+                    return new MySqlDateTime(DateTime.MinValue);
                 }
                 else
                 {
@@ -142,7 +142,7 @@ namespace DALLALIN.RENRIRA.Core
             {
                 if (reader.Value == null || reader.Value.ToString() == "")
                 {
-                    return DateTime.MinValue;
+                    return null;
                 }
                 else
                 {
@@ -152,7 +152,7 @@ namespace DALLALIN.RENRIRA.Core
                         return _dt;
                     }
                     else
-                        return DateTime.MinValue;
+                        return null;
                 }
             }
         }
