@@ -20,8 +20,9 @@ namespace DALLALIN.RENRIRA.Core
                 {
                     if (_setting == null)
                     {
-                        _setting = new JsonSerializerSettings();
-                        SetDefaultSetting(_setting);
+                        var setting = new JsonSerializerSettings();
+                        SetDefaultSetting(setting);
+                        _setting = setting;
                     }
                 }
             }
