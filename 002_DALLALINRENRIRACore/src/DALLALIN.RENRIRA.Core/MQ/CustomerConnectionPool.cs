@@ -41,9 +41,12 @@ namespace DALLALIN.RENRIRA.Core.MQ
 
         private static MQConnection GetFirstConnection()
         {
-            return _pool
-                .Where(o => o.Connection.IsOpen)
-                .OrderBy(o => o.ChannelCount).FirstOrDefault();
+            lock (_lock)
+            {
+                return _pool
+                    .Where(o => o.Connection.IsOpen)
+                    .OrderBy(o => o.ChannelCount).FirstOrDefault();
+            }
         }
 
         private static MQConnection? AddConnection()
