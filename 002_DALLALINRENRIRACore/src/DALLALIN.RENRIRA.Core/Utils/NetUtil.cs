@@ -202,12 +202,13 @@ namespace DALLALIN.RENRIRA.Core
             string re = string.Empty;
             body ??= string.Empty;
             var stringContent = new StringContent(body, Encoding.UTF8);
+            var request = new HttpRequestMessage(HttpMethod.Post, url) { Content = stringContent };
 
             if (!headers.IsNullOrEmpty())
             {
                 foreach (var h in headers!)
                 {
-                    stringContent.Headers.Add(h.Key, h.Value);
+                    if (!request.Headers.TryAddWithoutValidation(h.Key, h.Value)) stringContent.Headers.Add(h.Key, h.Value);
                 }
             }
 
@@ -220,7 +221,7 @@ namespace DALLALIN.RENRIRA.Core
             {
                 stringContent.Headers.ContentType = new MediaTypeHeaderValue("application/x-www-form-urlencoded");
             }
-            re = httpClient.PostAsync(url, stringContent).Result.Content.ReadAsStringAsync().Result;
+            re = httpClient.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
             LogUtil.Info($"[{Stopwatch.GetElapsedTime(sw).TotalMilliseconds}ms]请求地址:{url},header:[{GetHeaderString(headers)}],参数:{body},返回:{re}");
             return re;
         }
