@@ -62,7 +62,7 @@ namespace DALLALIN.RENRIRA.Core
                 if (result == null) return default;
                 result = source!
                     .BuildAdapter()
-                    .AdaptToType<TResult>();
+                    .AdaptTo(result);
 
                 return result;
             }
