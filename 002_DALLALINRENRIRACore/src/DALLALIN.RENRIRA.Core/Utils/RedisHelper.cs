@@ -228,7 +228,7 @@ namespace DALLALIN.RENRIRA.Core
         {
             if (!AppJsonConfig.AppConfig.EnabledRedisCache)
             {
-                return default(T);
+                return defaultValue;
             }
 
             if (withPrefix)
