@@ -230,7 +230,7 @@ namespace DALLALIN.RENRIRA.Core.Extends
                         if (prop != null)
                         {
                             object v = row.GetValue(kv.Value);
-                            object v2 = Convert.ChangeType(v, prop.PropertyType);
+                            object v2 = v == null ? null : Convert.ChangeType(v, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType);
                             prop.SetValue(result, v2, null);
                         }
                     }
@@ -289,7 +289,7 @@ namespace DALLALIN.RENRIRA.Core.Extends
                     {
                         try
                         {
-                            obValue = Convert.ChangeType(value, p.PropertyType);
+                            obValue = Convert.ChangeType(value, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
                         }
                         catch
                         {
@@ -453,7 +453,8 @@ namespace DALLALIN.RENRIRA.Core.Extends
             int pRow = Math.Max(source.Rows.Count, dt2.Rows.Count);
             for (int i = 0; i < pRow; i++)
             {
-                dt.Rows.Add(dt.NewRow());
+                if (i < source.Rows.Count)
+                    dt.Rows.Add(dt.NewRow());
 
                 if (i < dt2.Rows.Count)
                     sd[dt2.Rows[i][keyColName].ToString()] = dt2.Rows[i]; //可能有重复键 
@@ -500,7 +501,7 @@ namespace DALLALIN.RENRIRA.Core.Extends
             foreach (DataRow row in source.Rows)
             {
                 object v = row.GetValue(columnName);
-                retValue.Add((TVal) Convert.ChangeType(v,t));
+                retValue.Add(v == null ? default(TVal) : (TVal) Convert.ChangeType(v, Nullable.GetUnderlyingType(t) ?? t));
             }
             return retValue;
         }
