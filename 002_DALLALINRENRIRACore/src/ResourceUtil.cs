@@ -18,7 +18,7 @@ namespace DALLALIN.RENRIRA.Core.Common
             {
                 return string.Empty;
             }
-            return Path.Combine(AppJsonConfig.AppConfig.OSSConfig.AccessDomain, relativePath);
+            return AppJsonConfig.AppConfig.OSSConfig.AccessDomain.TrimEnd('/') + "/" + relativePath.TrimStart('/');
         }
     }
 }
