@@ -265,7 +265,7 @@ namespace DALLALIN.RENRIRA.Core
         public static string GetOSSFullUrl(this string relativeUrl)
         {
             if(relativeUrl.IsNullOrEmpty()) return string.Empty;
-            return Path.Combine(AppJsonConfig.AppConfig.OSSConfig.AccessDomain, relativeUrl);
+            return AppJsonConfig.AppConfig.OSSConfig.AccessDomain.TrimEnd('/') + "/" + relativeUrl.TrimStart('/');
         }
     }
 }
