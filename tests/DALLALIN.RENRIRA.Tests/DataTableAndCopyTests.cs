@@ -20,6 +20,11 @@ public class DataTableAndCopyTests
         public long Points { get; set; }
     }
 
+    public class MemberPoints
+    {
+        public long? Points { get; set; }
+    }
+
     public class Product
     {
         [Compare("名称")]
@@ -77,6 +82,20 @@ public class DataTableAndCopyTests
         Assert.Equal(("张三", 12.5m), ((string)back.Rows[0]["UserName"], (decimal)back.Rows[0]["Balance"]));
         Assert.Equal(new List<long> { 7, 8 }, table.ColumnValue2List<long>("id"));
         Assert.Equal(8L, (long)table.Where("enabled = 0").Rows[0]["id"]);
+
+        // 可空属性与空值
+        Assert.Equal(99L, table.Rows[0].ToModel<MemberPoints>().Points);
+        Assert.Equal(99L, table.ToList<MemberPoints>(new Dictionary<string, string> { ["Points"] = "points" })[0].Points);
+        Assert.Equal(new List<long?> { 99, null }, table.ColumnValue2List<long?>("points"));
+
+        // 一对多合并：每个源行一行
+        var levels = new DataTable();
+        levels.Columns.Add("id", typeof(long));
+        levels.Columns.Add("level", typeof(string));
+        levels.Rows.Add(7L, "金卡");
+        levels.Rows.Add(8L, "银卡");
+        levels.Rows.Add(9L, "普通");
+        Assert.Equal(new[] { "金卡", "银卡" }, table.MergeDataTable(levels, "id").Rows.Cast<DataRow>().Select(r => (string)r["level"]));
     }
 
     [Fact]
@@ -94,6 +113,9 @@ public class DataTableAndCopyTests
         var view = ObjectCopyUtil.CopyFrom<Product, ProductView>(original)!;
         Assert.Equal(("苹果", 3.5m), (view.name, view.PRICE));
         Assert.Null(ObjectCopyUtil.CopyFrom<Product, ProductView>(null));
+        var target = new ProductView { name = "旧" };
+        ObjectCopyUtil.CopyFrom(original, target);
+        Assert.Equal(("苹果", 3.5m), (target.name, target.PRICE));
     }
 
     [Fact]

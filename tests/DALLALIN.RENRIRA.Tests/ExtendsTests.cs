@@ -67,6 +67,7 @@ public class ExtendsTests
         Assert.Equal("1.10", 1.1m.Retain2Fix().ToString());
         Assert.Equal("1.1000", 1.1m.Retain4Fix().ToString());
         Assert.Equal(("0", "1.26"), ("".ToStrFixed(), "1.255".ToStrFixed()));
+        Assert.Equal(("1.2346", 1.2346m), ("1.23456".ToStrFixed(4), "1.23456".ToStrDecimal(4)));
     }
 
     [Fact]

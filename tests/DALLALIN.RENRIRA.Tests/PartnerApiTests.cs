@@ -45,6 +45,7 @@ public class PartnerApiTests
         Assert.Equal(("POST", "a=1&b=2", "application/x-www-form-urlencoded"), ((string)form["method"]!, (string)form["body"]!, (string)form["headers"]!["Content-Type"]!));
         Assert.Equal("application/json", (string)Echo(NetUtil.Post(url, "{}", true))["headers"]!["Content-Type"]!);
         Assert.Equal("v", (string)Echo(NetUtil.Post(url, "{}", new Dictionary<string, string> { ["X-Sign"] = "v" }, true))["headers"]!["X-Sign"]!);
+        Assert.Equal("Bearer t", (string)Echo(NetUtil.Post(url, "{}", new Dictionary<string, string> { ["Authorization"] = "Bearer t" }, true))["headers"]!["Authorization"]!);
         Assert.Equal("application/json; charset=utf-8", (string)Echo(NetUtil.PostForJsonData(url, "{\"a\":1}"))["headers"]!["Content-Type"]!);
         Assert.Equal("x", (string)Echo(NetUtil.PostAsync(url, "x").Result)["body"]!);
         Assert.Equal("k=v", (string)Echo(NetUtil.Post(url, new StringContent("k=v")))["body"]!);

@@ -99,6 +99,7 @@ public class RedisTests
             Assert.True(MyRedisHelper.Set(key, "forced", forceSet: true));
             Assert.True(Redis.Exists("RENRIRA:" + key));
             Assert.Null(MyRedisHelper.Get<string>(key));
+            Assert.Equal("default", MyRedisHelper.ForDefaultValue(key, "default"));
         }
         finally
         {

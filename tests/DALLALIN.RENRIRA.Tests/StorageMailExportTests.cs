@@ -48,6 +48,7 @@ public class StorageMailExportTests
 
         Assert.Equal("https://static.renrira.example/" + key, key.GetOSSFullUrl());
         Assert.Equal("https://static.renrira.example/" + key, ResourceUtil.GetUrl(key));
+        Assert.Equal(("https://static.renrira.example/" + key, "https://static.renrira.example/" + key), (("/" + key).GetOSSFullUrl(), ResourceUtil.GetUrl("/" + key)));
         Assert.Equal(string.Empty, "".GetOSSFullUrl());
     }
 
@@ -116,6 +117,12 @@ public class StorageMailExportTests
         public string Hidden { get; set; } = string.Empty;
     }
 
+    public class StockLine
+    {
+        public int? Qty { get; set; }
+        public decimal Amount { get; set; }
+    }
+
     [Fact]
     public void ExcelToStream_ExportsATableOrAListWithTitleAndColumnMap()
     {
@@ -137,6 +144,10 @@ public class StorageMailExportTests
         var listSheet = new XSSFWorkbook(ExcelHelper.ExcelToStream(list, "", new Dictionary<string, string> { ["Name"] = "商品", ["Qty"] = "数量" })).GetSheetAt(0);
         Assert.Equal(new[] { "商品", "数量" }, listSheet.GetRow(0).Cells.Select(c => c.StringCellValue));
         Assert.Equal(("鸡蛋", 10.0), (listSheet.GetRow(1).GetCell(0).StringCellValue, listSheet.GetRow(1).GetCell(1).NumericCellValue));
+
+        // 标题里有表名不允许的字符、只导出一列
+        var monthSheet = new XSSFWorkbook(ExcelHelper.ExcelToStream(list, "2024/05 销售", new Dictionary<string, string> { ["Name"] = "商品" })).GetSheetAt(0);
+        Assert.Equal(("2024 05 销售", "2024/05 销售", "鸡蛋"), (monthSheet.SheetName, monthSheet.GetRow(0).GetCell(0).StringCellValue, monthSheet.GetRow(2).GetCell(0).StringCellValue));
 
         Assert.Equal("导出Excel数据源不是允许的类型", Assert.Throws<MessageException>(() => ExcelHelper.ExcelToStream("not a table", "x", columns)).Message);
     }
@@ -178,5 +189,21 @@ public class StorageMailExportTests
         var twoPages = PdfDocument.Open(PDFExportHelper.Export(new List<PDFExportObject> { report }));
         Assert.Equal(new[] { "第1/2页", "第2/2页" }, twoPages.GetPages().Select(PageNumberOf));
         Assert.Null(PDFExportHelper.Export(new List<PDFExportObject>()));
+
+        // 橡皮章文字；没有文字列的表也写大写金额；SetData 的列表可含可空属性
+        var stamped = new PDFExportObject("入库单", new PDFContent(new List<PDFColumn> { new() { Name = "Qty", Text = "数量" }, new() { Name = "Amount", Text = "金额", NeedSum = true, NeedSumChineseAmount = true } }));
+        stamped.SetRubbing("已审核");
+        stamped.Content.SetData(new List<StockLine> { new() { Qty = 2, Amount = 5.07m }, new() { Amount = 1000m } });
+        var stampedPage = PdfDocument.Open(PDFExportHelper.Export(new List<PDFExportObject> { stamped })).GetPage(1);
+        var stampedText = string.Concat(stampedPage.GetWords().Select(w => w.Text));
+        Assert.Contains("已审核", stampedText);
+        Assert.Contains("合计金额(大写)壹仟零伍元零柒分", stampedText);
+        // 文字定位与显示只能写在 BT/ET 文本块内
+        var inText = false;
+        foreach (var op in stampedPage.Operations.Select(o => o.Operator))
+        {
+            inText = op == "BT" || (inText && op != "ET");
+            Assert.True(inText || op is not ("Tm" or "Tj" or "TJ"), op);
+        }
     }
 }
