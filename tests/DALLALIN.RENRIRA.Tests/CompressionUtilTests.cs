@@ -3,7 +3,7 @@ using Xunit;
 
 namespace DALLALIN.RENRIRA.Tests;
 
-/// <summary>B5：CompressionUtil 各组压缩/解压往返</summary>
+/// <summary>CompressionUtil 各组压缩/解压往返</summary>
 public class CompressionUtilTests
 {
     public class StockRow

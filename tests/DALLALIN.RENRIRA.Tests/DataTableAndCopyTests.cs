@@ -7,7 +7,7 @@ using Xunit;
 
 namespace DALLALIN.RENRIRA.Tests;
 
-/// <summary>B3 DataTable 与对象互转；B4 深拷贝、映射与按 [Compare] 比较</summary>
+/// <summary>DataTable 与对象互转；深拷贝、映射与按 [Compare] 比较</summary>
 public class DataTableAndCopyTests
 {
     public class Member

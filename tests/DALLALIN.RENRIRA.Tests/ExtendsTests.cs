@@ -7,7 +7,7 @@ using static DALLALIN.RENRIRA.Core.DateTimeUtil;
 
 namespace DALLALIN.RENRIRA.Tests;
 
-/// <summary>B2：扩展方法与工具类里真正有分支的规则，按工具分组</summary>
+/// <summary>扩展方法与工具类里真正有分支的规则，按工具分组</summary>
 public class ExtendsTests
 {
     public enum PayChannel

@@ -13,7 +13,7 @@ public class JsonDefaultSettingsCollection
 {
 }
 
-/// <summary>B1：JsonHelper 在宿主程序装上 DefaultJsonSetting 后的序列化/反序列化</summary>
+/// <summary>JsonHelper 在宿主程序装上 DefaultJsonSetting 后的序列化/反序列化</summary>
 [Collection("json-default-settings")]
 public class JsonTests
 {

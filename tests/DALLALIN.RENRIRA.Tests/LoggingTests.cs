@@ -10,7 +10,7 @@ using Xunit;
 
 namespace DALLALIN.RENRIRA.Tests;
 
-/// <summary>B6 日志、链路号中间件、静态 HttpContext；B21 耗时日志</summary>
+/// <summary>日志、链路号中间件、静态 HttpContext；耗时日志</summary>
 public class LoggingTests
 {
     /// <summary>ASP.NET Core 管道：AddDallalinHttpContextAccessor + UseStaticHttpContext + TraceIdMiddleware，末端记一行日志并回显链路号</summary>

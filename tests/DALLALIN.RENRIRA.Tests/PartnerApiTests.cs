@@ -12,7 +12,7 @@ using Xunit;
 
 namespace DALLALIN.RENRIRA.Tests;
 
-/// <summary>B10 NetUtil、B11 PM、B12 MP、B13 支付进件、B15 授权中心（本机替身 stubs/PartnerApiStandIn）</summary>
+/// <summary>NetUtil、PM、MP、支付进件、授权中心（本机替身 stubs/PartnerApiStandIn）</summary>
 public class PartnerApiTests
 {
     /// <summary>调用方自己的 PM 请求</summary>

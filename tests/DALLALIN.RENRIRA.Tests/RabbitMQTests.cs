@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DALLALIN.RENRIRA.Tests;
 
-/// <summary>B9：MQHelper 经连接池发布到真实 rabbitmq-server，消费连接池读回</summary>
+/// <summary>MQHelper 经连接池发布到真实 rabbitmq-server，消费连接池读回</summary>
 public class RabbitMQTests
 {
     /// <summary>用消费连接池取一条消息（不等待）</summary>

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace DALLALIN.RENRIRA.Tests;
 
-/// <summary>B7 Redis 缓存/哈希/扫描清理/分布式锁、GlobalHelper；B8 DataProtection 密钥存 Redis（真实 redis-server）</summary>
+/// <summary>Redis 缓存/哈希/扫描清理/分布式锁、GlobalHelper；DataProtection 密钥存 Redis（真实 redis-server）</summary>
 public class RedisTests
 {
     public class CacheItem

@@ -11,7 +11,7 @@ using static DALLALIN.RENRIRA.Core.PDFContent;
 
 namespace DALLALIN.RENRIRA.Tests;
 
-/// <summary>B17 对象存储（stubs/Aliyun.OSS，文件落在临时目录）、B18 发邮件（SMTP 替身）、B19 Excel、B20 PDF</summary>
+/// <summary>对象存储（stubs/Aliyun.OSS，文件落在临时目录）、发邮件（SMTP 替身）、Excel、PDF</summary>
 public class StorageMailExportTests
 {
     /// <summary>OSSConfig.OSSEndPoint 指向本测试的临时目录（首次创建 OssClient 前设置）</summary>

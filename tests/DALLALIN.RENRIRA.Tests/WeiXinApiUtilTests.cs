@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DALLALIN.RENRIRA.Tests;
 
-/// <summary>B14：WeiXinApiUtil 经代理到微信接口替身（https，运行时 CA）</summary>
+/// <summary>WeiXinApiUtil 经代理到微信接口替身（https，运行时 CA）</summary>
 public class WeiXinApiUtilTests
 {
     private const string COMPONENT_APPID = "wxcomponent0001";

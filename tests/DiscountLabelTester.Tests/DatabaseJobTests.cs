@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DiscountLabelTester.Tests;
 
-/// <summary>A1–A4：启动连接、前缀预填、电子秤配置预填、商品搜索（真实 MariaDB）</summary>
+/// <summary>启动连接、前缀预填、电子秤配置预填、商品搜索（真实 MariaDB）</summary>
 [Collection("db")]
 public class DatabaseJobTests
 {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace DiscountLabelTester.Tests;
 
-/// <summary>B22：五位分段与 Mod10 校验位的规则</summary>
+/// <summary>五位分段与 Mod10 校验位的规则</summary>
 public class DiscountLabelCodeUtilTests
 {
     [Fact]

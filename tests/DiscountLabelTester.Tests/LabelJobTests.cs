@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DiscountLabelTester.Tests;
 
-/// <summary>A6–A8：折扣/特价/生鲜码、电子秤码、条码图片</summary>
+/// <summary>折扣/特价/生鲜码、电子秤码、条码图片</summary>
 public class LabelJobTests
 {
     private readonly LabelGenerateService _svc = new();

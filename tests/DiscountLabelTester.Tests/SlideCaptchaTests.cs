@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DiscountLabelTester.Tests;
 
-/// <summary>B16：滑块验证码（System.Drawing 只在 Mono 上可用）；背景图经 http_proxy 取自图片站替身</summary>
+/// <summary>滑块验证码（System.Drawing 只在 Mono 上可用）；背景图经 http_proxy 取自图片站替身</summary>
 public class SlideCaptchaTests
 {
     [Fact]
