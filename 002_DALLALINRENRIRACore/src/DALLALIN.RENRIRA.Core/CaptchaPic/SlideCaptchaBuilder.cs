@@ -374,10 +374,9 @@ namespace DALLALIN.RENRIRA.Core.SlideCaptcha
             HttpResponseMessage req = NetUtil.GetAsync(url);
             using (Stream resStream = req.Content.ReadAsStream())
             {
-                using (Bitmap srcBmp = (Bitmap)Bitmap.FromStream(resStream))
+                using (Image srcImg = Image.FromStream(resStream))
                 {
-                    Bitmap resBmp = new Bitmap(srcBmp);
-                    return resBmp;
+                    return new Bitmap(srcImg);
                 }
             }
         }

@@ -133,7 +133,6 @@ namespace DALLALIN.RENRIRA.Core
                         pw.DirectContent.Ellipse(letf, top, width, height);
                         pw.DirectContent.Stroke();
                         pw.DirectContent.BeginText();
-                        pw.DirectContent.SetFontAndSize(customFont, fontSize);
                         pw.DirectContent.ShowTextAligned(Element.ALIGN_LEFT, item.RubbingText, rectLeft, rectTop, 0);
                         pw.DirectContent.EndText();
                     }
