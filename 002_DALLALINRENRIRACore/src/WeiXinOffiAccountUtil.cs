@@ -14,7 +14,7 @@ namespace DALLALIN.RENRIRA.Core.Common
             Token token = new Token();
             if (string.IsNullOrWhiteSpace(type)) type = "token";
             //encrypt加密 因为网络传输中无法保证数据安全性 通过私钥加密传输tenantId，appId，appSecret
-            var wxHttpModel = new { tenantId = wid, appId = appId, appSecret = appSecret, biz_content = SecurityUtil.DesEncrypt(RSA_PRIVATE_KEY, $"tenantId={wid}&appId={appId}&appSecret={appSecret}") };
+            var wxHttpModel = new { tenantId = wid, appId = appId, biz_content = SecurityUtil.DesEncrypt(RSA_PRIVATE_KEY, $"tenantId={wid}&appId={appId}&appSecret={appSecret}") };
             var url =  $"{AUTH_CENTER_URL}/weixin/token/getToken";
             var result = NetUtil.Post(url, JsonHelper.SerializeJSON(wxHttpModel), false);
             if (!string.IsNullOrWhiteSpace(result))

@@ -145,7 +145,7 @@ public sealed class PartnerApis
         });
     }
 
-    /// <summary>授权中心取公众号 token：用同一 DES 密钥解开 biz_content，与明文参数一致才发 token</summary>
+    /// <summary>授权中心取公众号 token：appSecret 只认 DES 密钥解开的 biz_content（明文带它的请求拒绝），其中 tenantId、appId 与明文参数一致才发 token</summary>
     public StandInResponse AuthCentre(StandInRequest request)
     {
         if (request.Path != "/weixin/token/getToken")
@@ -153,7 +153,11 @@ public sealed class PartnerApis
             return StandInResponse.Text(404, "not found");
         }
         var body = JsonNode.Parse(request.BodyText)!.AsObject();
-        string tenantId = body["tenantId"]?.ToString() ?? "", appId = body["appId"]?.ToString() ?? "", appSecret = body["appSecret"]?.ToString() ?? "";
+        string tenantId = body["tenantId"]?.ToString() ?? "", appId = body["appId"]?.ToString() ?? "";
+        if (body.ContainsKey("appSecret"))
+        {
+            return Router.Json(new { accessToken = (string?)null, expiresIn = 0, time = 0L, message = "appSecret 不得明文传输" });
+        }
         string plain;
         try
         {
@@ -166,10 +170,12 @@ public sealed class PartnerApis
         {
             return Router.Json(new { accessToken = (string?)null, expiresIn = 0, time = 0L, message = "biz_content 无法解密" });
         }
-        if (plain != $"tenantId={tenantId}&appId={appId}&appSecret={appSecret}")
+        var prefix = $"tenantId={tenantId}&appId={appId}&appSecret=";
+        if (!plain.StartsWith(prefix, StringComparison.Ordinal))
         {
             return Router.Json(new { accessToken = (string?)null, expiresIn = 0, time = 0L, message = "biz_content 与参数不一致" });
         }
+        var appSecret = plain[prefix.Length..];
         return Router.Json(new
         {
             accessToken = "OA" + Router.Md5Hex($"{tenantId}|{appId}|{appSecret}")[..30],

@@ -38,6 +38,10 @@ public class EntityTests
         Assert.Equal(("T1", "k1", "v1", new DateTime(2024, 3, 1, 10, 20, 30)), (rows[0].tenantId, rows[0].setKey, rows[0].setValue, rows[0].createDate));
         Assert.Null(rows[1].setValue);
         Assert.Equal("ls_system_set", ((SugarTable)Attribute.GetCustomAttribute(typeof(LsSystemSetInfo), typeof(SugarTable))!).TableName);
+
+        // 64 位 id 原样读回，并标为主键（按实体更新、删除靠它匹配）
+        Assert.Equal("1234567890123456789", db.Ado.SqlQuery<YwPosDownloadInfo>("SELECT 1234567890123456789 AS id")[0].id.ToString());
+        Assert.True(((SugarColumn)Attribute.GetCustomAttribute(typeof(YwPosDownloadInfo).GetProperty("id")!, typeof(SugarColumn))!).IsPrimaryKey);
     }
 
     [Fact]

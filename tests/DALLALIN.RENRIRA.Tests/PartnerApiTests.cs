@@ -139,6 +139,7 @@ public class PartnerApiTests
 
         Assert.Matches("^OA[0-9a-f]{30}$", token.accessToken);
         Assert.NotEqual(token.accessToken, other.accessToken);
+        Assert.NotEqual(token.accessToken, WeiXinOffiAccountUtil.GetToken("T001", "token", "wx-offi-1", "secret-2").accessToken);
         Assert.Equal(7200, token.expiresIn);
         Assert.InRange(token.time, DateTimeOffset.UtcNow.AddMinutes(-5).ToUnixTimeMilliseconds(), DateTimeOffset.UtcNow.AddMinutes(5).ToUnixTimeMilliseconds());
     }

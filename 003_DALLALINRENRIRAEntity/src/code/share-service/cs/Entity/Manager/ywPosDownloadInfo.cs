@@ -12,7 +12,8 @@ namespace DALLALIN.RENRIRA.Entity.Manager
         /// <summary>
         /// id
         /// </summary>		
-        public double id { get; set; }
+        [SugarColumn(IsPrimaryKey = true)]
+        public long id { get; set; }
 
         /// <summary>
         /// 租户id
