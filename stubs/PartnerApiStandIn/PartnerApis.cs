@@ -156,7 +156,7 @@ public sealed class PartnerApis
         string tenantId = body["tenantId"]?.ToString() ?? "", appId = body["appId"]?.ToString() ?? "";
         if (body.ContainsKey("appSecret"))
         {
-            return Router.Json(new { accessToken = (string?)null, expiresIn = 0, time = 0L, message = "appSecret 不得明文传输" });
+            return NoToken("appSecret 不得明文传输");
         }
         string plain;
         try
@@ -168,12 +168,12 @@ public sealed class PartnerApis
         }
         catch (Exception)
         {
-            return Router.Json(new { accessToken = (string?)null, expiresIn = 0, time = 0L, message = "biz_content 无法解密" });
+            return NoToken("biz_content 无法解密");
         }
         var prefix = $"tenantId={tenantId}&appId={appId}&appSecret=";
         if (!plain.StartsWith(prefix, StringComparison.Ordinal))
         {
-            return Router.Json(new { accessToken = (string?)null, expiresIn = 0, time = 0L, message = "biz_content 与参数不一致" });
+            return NoToken("biz_content 与参数不一致");
         }
         var appSecret = plain[prefix.Length..];
         return Router.Json(new
@@ -187,4 +187,6 @@ public sealed class PartnerApis
     private static bool Required(params string[] values) => values.All(v => !string.IsNullOrWhiteSpace(v));
 
     private static StandInResponse Refuse(string message) => Router.Json(new { status = 0, data = message });
+
+    private static StandInResponse NoToken(string message) => Router.Json(new { accessToken = (string?)null, expiresIn = 0, time = 0L, message });
 }
